@@ -556,6 +556,7 @@ namespace F017
 			this.groupBox1.TabIndex = 11;
 			this.groupBox1.TabStop = false;
 			this.groupBox1.Text = "グループ１";
+			this.groupBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox1_MouseMove);
 			// 
 			// pictureBox012
 			// 
@@ -655,6 +656,7 @@ namespace F017
 			this.groupBox2.TabIndex = 12;
 			this.groupBox2.TabStop = false;
 			this.groupBox2.Text = "グループ２";
+			this.groupBox2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox2_MouseMove);
 			// 
 			// pictureBox024
 			// 
@@ -808,6 +810,7 @@ namespace F017
 			this.groupBox3.TabIndex = 13;
 			this.groupBox3.TabStop = false;
 			this.groupBox3.Text = "グループ３";
+			this.groupBox3.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox3_MouseMove);
 			// 
 			// pictureBox036
 			// 
@@ -961,6 +964,7 @@ namespace F017
 			this.groupBox4.TabIndex = 14;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "グループ４";
+			this.groupBox4.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox4_MouseMove);
 			// 
 			// pictureBox048
 			// 
@@ -1114,6 +1118,7 @@ namespace F017
 			this.groupBox5.TabIndex = 15;
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "グループ５";
+			this.groupBox5.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox5_MouseMove);
 			// 
 			// pictureBox060
 			// 
@@ -1340,6 +1345,7 @@ namespace F017
 			this.groupBox6.TabStop = false;
 			this.groupBox6.Text = "グループ６";
 			this.groupBox6.Visible = false;
+			this.groupBox6.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox6_MouseMove);
 			// 
 			// pictureBox072
 			// 
@@ -1494,6 +1500,7 @@ namespace F017
 			this.groupBox7.TabStop = false;
 			this.groupBox7.Text = "グループ７";
 			this.groupBox7.Visible = false;
+			this.groupBox7.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox7_MouseMove);
 			// 
 			// pictureBox084
 			// 
@@ -1648,6 +1655,7 @@ namespace F017
 			this.groupBox8.TabStop = false;
 			this.groupBox8.Text = "グループ８";
 			this.groupBox8.Visible = false;
+			this.groupBox8.MouseMove += new System.Windows.Forms.MouseEventHandler(this.groupBox8_MouseMove);
 			// 
 			// pictureBox096
 			// 
@@ -1816,7 +1824,7 @@ namespace F017
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
 			this.Name = "MainForm1";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "ショートカット F017";
 			this.Load += new System.EventHandler(this.MainForm1_Load);
 			this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.MainForm1_MouseUp);
@@ -2026,6 +2034,7 @@ namespace F017
 				sc.aBeep();
 				sc.aMessage("ライセンスを認証できませんでした。", "");
 				Application.Exit();
+				return;
 			}
 			// This must run before sub_GetFormXY2 and before timer2 starts, because both index
 			// PicDim1 and its slots are null until this assignment fills them.

@@ -48,6 +48,7 @@ namespace F017
         private System.Windows.Forms.Button buttonLicenceFormOpen;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Button buttonLicence;
+        private System.Windows.Forms.Label labelVersion;
 		/// <summary>
 		/// 必要なデザイン変数です。
 		/// </summary>
@@ -128,6 +129,7 @@ namespace F017
             this.buttonLicenceFormOpen = new System.Windows.Forms.Button();
             this.buttonLicence = new System.Windows.Forms.Button();
             this.label7 = new System.Windows.Forms.Label();
+            this.labelVersion = new System.Windows.Forms.Label();
             this.panel3.SuspendLayout();
             this.panel9.SuspendLayout();
             this.panel2.SuspendLayout();
@@ -138,6 +140,7 @@ namespace F017
             this.panel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
             this.panel3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel3.BackgroundImage")));
             this.panel3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.panel3.Controls.Add(this.labelVersion);
             this.panel3.Controls.Add(this.label7);
             this.panel3.Controls.Add(this.buttonLicence);
             this.panel3.Controls.Add(this.labelExeFolder);
@@ -514,6 +517,15 @@ namespace F017
             this.label7.TabIndex = 13;
             this.label7.Text = "※ コンピュータ１台に１ライセンスが必要です.";
             // 
+            // labelVersion
+            // 
+            this.labelVersion.BackColor = System.Drawing.Color.Transparent;
+            this.labelVersion.Location = new System.Drawing.Point(10, 88);
+            this.labelVersion.Name = "labelVersion";
+            this.labelVersion.Size = new System.Drawing.Size(150, 14);
+            this.labelVersion.TabIndex = 14;
+            this.labelVersion.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelVersion_MouseDown);
+            // 
             // Set01
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);
@@ -787,6 +799,7 @@ namespace F017
 				ret = 600;
 			}
 			textStimerByou.Text = ret.ToString();
+			labelVersion.Text = sc.aAfiReadM("AplVer12","",0);
 
 
 

@@ -1,0 +1,100 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace F017
+{
+	/// <summary>
+	/// ヘルプ画面: HelpForm.tmp に書かれた題名・位置・ファイルで、ヘルプの文章を表示する
+	/// </summary>
+	public class X_Help2 : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.TextBox textHelp;
+		private System.ComponentModel.Container components = null;
+
+		Com1.zClasSc sc = new Com1.zClasSc();
+
+		string gApliCodeName = "";
+
+		public X_Help2()
+		{
+			//
+			// Windows フォーム デザイナ サポートに必要です。
+			//
+			InitializeComponent();
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows フォーム デザイナで生成されたコード
+		private void InitializeComponent()
+		{
+			this.textHelp = new System.Windows.Forms.TextBox();
+			this.SuspendLayout();
+			// 
+			// textHelp
+			// 
+			this.textHelp.BackColor = System.Drawing.Color.White;
+			this.textHelp.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.textHelp.Multiline = true;
+			this.textHelp.Name = "textHelp";
+			this.textHelp.ReadOnly = true;
+			this.textHelp.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.textHelp.TabIndex = 0;
+			this.textHelp.TabStop = false;
+			// 
+			// X_Help2
+			// 
+			this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);
+			this.ClientSize = new System.Drawing.Size(480, 400);
+			this.Controls.Add(this.textHelp);
+			this.Name = "X_Help2";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+			this.Load += new System.EventHandler(this.X_Help2_Load);
+			this.Closed += new System.EventHandler(this.X_Help2_Closed);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+		#endregion
+
+		private void X_Help2_Load(object sender, System.EventArgs e)
+		{
+			sc.aAfiSet(sc.GetArcFolder_Temp("F000"), "HelpForm.tmp", 15);
+			this.Text = sc.aAfiReadM("FormTitle", "", 0);
+			this.Left = sc.aAfiReadN("FormLeft", "50", 0);
+			this.Top = sc.aAfiReadN("FormTop", "50", 0);
+			this.TopMost = sc.aAfiReadM("TopMost", "", 0) == "1";
+			this.ShowInTaskbar = sc.aAfiReadM("ShowInTask", "", 0) == "1";
+			gApliCodeName = sc.aAfiReadM("ApliCodeName", "", 0);
+			string FolderName = sc.aAfiReadM("FolderName", "", 0);
+			// フォルダの指定がなければアプリのフォルダ
+			if (FolderName == "")
+			{
+				FolderName = sc.GetApliExeFolderPath();
+			}
+			textHelp.Text = File.ReadAllText(FolderName + sc.aAfiReadM("FileName", "", 0), Encoding.UTF8);
+			textHelp.SelectionStart = 0;
+		}
+
+		private void X_Help2_Closed(object sender, System.EventArgs e)
+		{
+			// 開いた時と同じｱﾌﾟﾘｺｰﾄﾞ・題名で解放し、次のヘルプを開けるようにする
+			sc.FormOpenZumiCheck_Close(gApliCodeName, this.Text, 10);
+		}
+
+	}
+}
