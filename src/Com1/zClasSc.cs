@@ -140,13 +140,15 @@ namespace Com1
 			Directory.CreateDirectory(Folder);
 			return Folder + Path.DirectorySeparatorChar;
 		}
+		// アプリ(EXE)のフォルダ
 		public string GetApliExeFolderPath()
 		{
-			return AppDomain.CurrentDomain.BaseDirectory;
+			return Path.GetDirectoryName(GetApliExeFolderFname()) + Path.DirectorySeparatorChar;
 		}
+		// アプリ(EXE)のフルパス
 		public string GetApliExeFolderFname()
 		{
-			return Application.ExecutablePath;
+			return System.Reflection.Assembly.GetExecutingAssembly().Location;
 		}
 		public string GetDiskTopFolder()
 		{

@@ -20,9 +20,10 @@ static class Ui
 	static Form lastActed;
 	const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
-	public static void Run(Action body)
+	// fresh: false keeps the folders of the run before, as a later start of the program does.
+	public static void Run(Action body, bool fresh = true)
 	{
-		string root = Path.Combine(Path.GetTempPath(), "F017-" + Guid.NewGuid().ToString("N"));
+		string root = fresh ? Path.Combine(Path.GetTempPath(), "F017-" + Guid.NewGuid().ToString("N")) : Path.GetDirectoryName(Data);
 		Data = Directory.CreateDirectory(Path.Combine(root, "data")).FullName;
 		Desktop = Directory.CreateDirectory(Path.Combine(root, "Desktop")).FullName;
 		string bin = Directory.CreateDirectory(Path.Combine(root, "bin")).FullName;
