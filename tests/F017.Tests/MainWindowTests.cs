@@ -140,10 +140,8 @@ public class MainWindowTests
 		Ui.Run(() =>
 		{
 			Ui.Reply("閉じる", "OK");
-			MainForm1 form = new MainForm1();
-			form.Show();
+			Ui.Call(typeof(MainForm1), "Main");
 			Assert.Equal(new[] { "X_Pass", "ライセンスを認証できませんでした。" }, Ui.Seen);
-			Assert.True(form.IsDisposed);
 		});
 	}
 

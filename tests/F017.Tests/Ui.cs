@@ -48,8 +48,9 @@ static class Ui
 			foreach (Form f in new List<Form>(Forms())) f.Dispose();
 		});
 		thread.SetApartmentState(ApartmentState.STA);
+		thread.IsBackground = true;
 		thread.Start();
-		thread.Join();
+		if (!thread.Join(TimeSpan.FromSeconds(60))) throw new TimeoutException("the program did not come back");
 		if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
 	}
 
