@@ -3259,6 +3259,10 @@ namespace F017
 			gTimerCnt = 0;
 			Set01  wSet01 = new Set01();
 			wSet01.ShowDialog();
+			// 設定画面でライセンスを初期化した時は Application.Exit で閉じられているので、ここで終了する
+			if (this.IsDisposed){
+				Environment.Exit(0);
+			}
 			sub_GetFormXY2();
 		}
 		// -------------------------------------
