@@ -260,8 +260,7 @@ public class MainWindowTests
 			File.Delete(editor);
 			Ui.Get<CheckBox>(form, "checkBoxHensyuu").Checked = false;
 			Ui.ClickSlot(form, 1, MouseButtons.Right);
-			for (int i = 0; i < 100 && !File.Exists(Ui.OpenedLog); i++) Thread.Sleep(50);
-			Assert.Equal(Lnk("Editor.lnk"), File.ReadAllText(Ui.OpenedLog).Trim());
+			Assert.Equal(Lnk("Editor.lnk"), Ui.Opened());
 			Assert.True(form.Height > 100);
 		});
 	}

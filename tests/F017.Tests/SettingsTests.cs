@@ -28,12 +28,6 @@ public class SettingsTests
 		((CheckBox)Ui.Find(form, name)).Checked = value;
 	}
 
-	static string Opened()
-	{
-		for (int i = 0; i < 100 && !File.Exists(Ui.OpenedLog); i++) Thread.Sleep(50);
-		return File.Exists(Ui.OpenedLog) ? File.ReadAllText(Ui.OpenedLog).Trim() : "";
-	}
-
 	static string KeyF()
 	{
 		sc.aAfiSet(sc.GetArcFolder_Key("F017"), "Licence.Key", 5);
@@ -179,7 +173,7 @@ public class SettingsTests
 		Ui.Run(() =>
 		{
 			Ui.Click(ShowSettings(), "buttonLinc");
-			Assert.Equal("http://www.tool-maker.example", Opened());
+			Assert.Equal("http://www.tool-maker.example", Ui.Opened());
 		});
 	}
 
@@ -254,7 +248,7 @@ public class SettingsTests
 			Assert.False(File.Exists(Ui.OpenedLog));
 			foreach (MouseButtons b in new[] { MouseButtons.Left, MouseButtons.Left, MouseButtons.Left })
 				Ui.Call(version, "OnMouseDown", Ui.Mouse(b));
-			Assert.Equal(sc.GetArcFolder_Info("F017"), Opened());
+			Assert.Equal(sc.GetArcFolder_Info("F017"), Ui.Opened());
 		});
 	}
 }

@@ -142,6 +142,13 @@ static class Ui
 		for (int i = 0; i < 200 && timer2.Enabled; i++) Pump(10);
 	}
 
+	// What the desktop's opener was handed, once it has run.
+	public static string Opened()
+	{
+		for (int i = 0; i < 100 && !File.Exists(OpenedLog); i++) Thread.Sleep(50);
+		return File.Exists(OpenedLog) ? File.ReadAllText(OpenedLog).Trim() : "";
+	}
+
 	public static void Pump(int milliseconds)
 	{
 		Application.DoEvents();
