@@ -135,8 +135,8 @@ namespace Com1
 		// ユーザーのアプリケーションデータ内の保存フォルダ(なければ作成)
 		private string GetArcFolder(string Syurui, string ApliCodeName)
 		{
-			string Folder = Path.Combine(Path.Combine(Path.Combine(
-				Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Com1"), Syurui), ApliCodeName);
+			string Folder = Path.Combine(
+				Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Com1", Syurui, ApliCodeName);
 			Directory.CreateDirectory(Folder);
 			return Folder + Path.DirectorySeparatorChar;
 		}
