@@ -150,9 +150,10 @@ namespace Com1
 		{
 			return System.Reflection.Assembly.GetExecutingAssembly().Location;
 		}
+		// デスクトップフォルダ(なければ作成)
 		public string GetDiskTopFolder()
 		{
-			return Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + Path.DirectorySeparatorChar;
+			return Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory)).FullName + Path.DirectorySeparatorChar;
 		}
 		// -------------------------------------
 		// EXEフォルダ内のショートカット名(なければ "")

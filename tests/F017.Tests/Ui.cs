@@ -9,9 +9,9 @@ using F017;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
-// Test helper: runs each test on its own UI thread with fresh data and desktop folders and a
-// recording stand-in for the desktop's opener, and answers the modal windows that the program
-// opens, one reply each, in order, as a user would.
+// Test helper: runs each test on its own UI thread with a fresh data folder, a desktop folder
+// that is only named (the program makes it), and a recording stand-in for the desktop's opener,
+// and answers the modal windows that the program opens, one reply each, in order, as a user would.
 static class Ui
 {
 	public static string Data, Desktop, OpenedLog;
@@ -25,7 +25,7 @@ static class Ui
 	{
 		string root = fresh ? Path.Combine(Path.GetTempPath(), "F017-" + Guid.NewGuid().ToString("N")) : Path.GetDirectoryName(Data);
 		Data = Directory.CreateDirectory(Path.Combine(root, "data")).FullName;
-		Desktop = Directory.CreateDirectory(Path.Combine(root, "Desktop")).FullName;
+		Desktop = Path.Combine(root, "Desktop");
 		string bin = Directory.CreateDirectory(Path.Combine(root, "bin")).FullName;
 		OpenedLog = Path.Combine(root, "opened.log");
 		File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$@\" >> '" + OpenedLog + "'\n");
