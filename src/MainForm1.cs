@@ -1963,7 +1963,7 @@ namespace F017
 			// folders can run side by side.
 			ExeFilePath = sc.aMojiDelSitei(ExeFilePath, @"\");
 			if (sc.aLenM(ExeFilePath) > 60){
-				sc.aLeftM(ExeFilePath, 60);
+				ExeFilePath = sc.aLeftM(ExeFilePath, 60);
 			}
 			System.Threading.Mutex mtx = new System.Threading.Mutex(false, ExeFilePath);
 			// A zero timeout makes this a non-blocking test. A second instance in the same folder
@@ -3068,6 +3068,7 @@ namespace F017
 					textBox0.Text = sc.aMojiDelSitei(textBox0.Text, @".lnk");
 					System.Drawing.Icon  icon = System.Drawing.Icon.ExtractAssociatedIcon(DropFileName);
 					pictureBox0.Image = icon.ToBitmap();
+					icon.Dispose();
 				}
 			}
 		}
@@ -3141,6 +3142,7 @@ namespace F017
 								//アイコン登録
 								System.Drawing.Icon  icon = System.Drawing.Icon.ExtractAssociatedIcon(gPath[wNum2]);
 								PicDim1[wNum2 - 1].Image = icon.ToBitmap();
+								icon.Dispose();
 							}else{
 							}
 						}
@@ -3259,6 +3261,7 @@ namespace F017
 			gTimerCnt = 0;
 			Set01  wSet01 = new Set01();
 			wSet01.ShowDialog();
+			wSet01.Dispose();
 			// 設定画面でライセンスを初期化した時は Application.Exit で閉じられているので、ここで終了する
 			if (this.IsDisposed){
 				Environment.Exit(0);

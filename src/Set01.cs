@@ -788,7 +788,7 @@ namespace F017
 			}
 			// Out-of-range values are clamped: 3 becomes 5 and 900 becomes 600, so the box always
 			// shows a number from 5 to 600.
-			buf = sc.aAfiReadM("StimerByou","On",5);
+			buf = sc.aAfiReadM("StimerByou","10",5);
 			ret = sc.aCnvToInt32(buf);
 			if(ret < 5)
 			{

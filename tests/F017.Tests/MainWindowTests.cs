@@ -88,7 +88,7 @@ public class MainWindowTests
 	{
 		Ui.Run(() =>
 		{
-			string name = sc.aMojiDelSitei(sc.GetApliExeFolderPath(), @"\");
+			string name = sc.aLeftM(sc.aMojiDelSitei(sc.GetApliExeFolderPath(), @"\"), 60);
 			ManualResetEvent held = new ManualResetEvent(false), done = new ManualResetEvent(false);
 			Thread first = new Thread(() => { Mutex m = new Mutex(true, name); held.Set(); done.WaitOne(); m.ReleaseMutex(); });
 			first.Start();
