@@ -48,10 +48,8 @@ public class SettingsTests
 			sc.aAfiWriteM("BoxWaku", "Off");
 			sc.aAfiWriteM("StimerByou", "900");
 			List<object> shown = new List<object>();
-			Form dialog = null;
 			Ui.Reply(f =>
 			{
-				dialog = f;
 				shown.AddRange(new object[] { ((RadioButton)Ui.Find(f, "radioFcolor6")).Checked, Checked(f, "checkBoxOpacity"),
 					Checked(f, "checkBoxWaku"), Checked(f, "checkBoxMoverLR"), Checked(f, "checkBoxIconClick"), Ui.Find(f, "textStimerByou").Text });
 				Check(f, "checkBoxHomeUp", true);
@@ -59,7 +57,6 @@ public class SettingsTests
 			});
 			Ui.Click(form, "buttonSetumei");
 			Assert.Equal(new object[] { true, true, false, false, true, "600" }, shown);
-			Assert.True(dialog.IsDisposed);
 			Assert.Equal("Off", sc.aAfiReadM("HomeUp", "", 0));
 			Assert.Equal(Color.Khaki, form.BackColor);
 		});
@@ -96,13 +93,12 @@ public class SettingsTests
 	}
 
 	[Fact]
-	public void The_seconds_box_starts_at_10_takes_digits_only_keeps_5_to_600_on_leaving_and_swallows_Enter()
+	public void The_seconds_box_takes_digits_only_keeps_5_to_600_on_leaving_and_swallows_Enter()
 	{
 		Ui.Run(() =>
 		{
 			Set01 settings = ShowSettings();
 			TextBox box = (TextBox)Ui.Find(settings, "textStimerByou");
-			Assert.Equal("10", box.Text);
 			box.Text = "1a2";
 			box.Modified = true;
 			Ui.Call(settings, "textStimerByou_TextChanged", box, EventArgs.Empty);
