@@ -2303,12 +2303,12 @@ namespace F017
 			}
 			//時間
 			ChkData = sc.aAfiReadM("StimerByou", "w10", 3);
-			ColorNo = sc.aCnvToInt32(ChkData);
+			int StimerByou = sc.aCnvToInt32(ChkData);
 			// This clamps the delay to 5 to 600. timer1 ticks every 1000 ms, so the value counts
 			// seconds before auto-collapse.
-			if (ColorNo < 5)ColorNo = 5;
-			if (ColorNo > 600)ColorNo = 600;
-			gStimerMaxByou = ColorNo;
+			if (StimerByou < 5)StimerByou = 5;
+			if (StimerByou > 600)StimerByou = 600;
+			gStimerMaxByou = StimerByou;
 		}
 		// -------------------------------------
 		// 現在位置の座標を記憶するサブルーチン
@@ -2316,36 +2316,36 @@ namespace F017
 		private void sub_PutFormXY()
 		{
 			sc.aAfiSet(gArcInfoFolder, "MainInfo.Afi", 15);
-			int  PutXY = this.Left;
-			int  PutXX = this.Top;
-			int  PutYY = this.Height;
+			int  PutLeft = this.Left;
+			int  PutTop = this.Top;
+			int  PutHeight = this.Height;
 			int  PutH = sc.GetDisplaySize_WorkArea(2);
 			int  PutW = sc.GetDisplaySize_WorkArea(1);
 			//X･Y位置
-			if (PutXY < -6){
-				PutXY = -6;
+			if (PutLeft < -6){
+				PutLeft = -6;
 			}
 			// This keeps at least 100 pixels of the form on screen horizontally. For example, a
 			// work-area width of 1920 limits Left to 1820.
-			if (PutXY > PutW - 100){
-				PutXY = PutW - 100;
+			if (PutLeft > PutW - 100){
+				PutLeft = PutW - 100;
 			}
-			if (PutXX < -20){
-				PutXX = -20;
+			if (PutTop < -20){
+				PutTop = -20;
 			}
 			// The upper limit works out to the work-area height minus 42. For example, 1040 gives
 			// 998, which keeps the collapsed strip on screen at the next start.
-			if (PutXX > PutH - 45 + 5 - 2){
-				PutXX = PutH - 45 + 5 - 2;
+			if (PutTop > PutH - 45 + 5 - 2){
+				PutTop = PutH - 45 + 5 - 2;
 			}
 			//フォーム高さ
-			if (PutYY < 40){
-				PutYY = 40;
+			if (PutHeight < 40){
+				PutHeight = 40;
 			}
 			//格納領域へセット
-			sc.aAfiWriteN("FormLeft", PutXY);
-			sc.aAfiWriteN("FormTop", PutXX);
-			sc.aAfiWriteN("FormHeight", PutYY);
+			sc.aAfiWriteN("FormLeft", PutLeft);
+			sc.aAfiWriteN("FormTop", PutTop);
+			sc.aAfiWriteN("FormHeight", PutHeight);
 			//コントロールボックストップ標準
 			if (checkBoxTopMost.Checked){
 				sc.aAfiWriteM("TopMost", "On");
@@ -2877,12 +2877,12 @@ namespace F017
 		// =====================================
 		//コントロール名の文字列から番号切出
 		// =====================================
-		private int sub_GetTextIndex(string TextBoxName)
+		private int sub_GetTextIndex(string ControlName)
 		{
 			// This reads the slot number from the last two characters of the control name, so
 			// "pictureBox096" gives 96. It holds only while slots stay at 99 or fewer and names
 			// end in those digits.
-			string  sRightStr = sc.aRightM(TextBoxName, 2);
+			string  sRightStr = sc.aRightM(ControlName, 2);
 			int  wNum2 = sc.aCnvToInt32(sRightStr);
 			return wNum2 ;
 		}
@@ -2943,17 +2943,17 @@ namespace F017
 				string  wPath = gArcInfoFolderlnk + sc.FileNameNoBunri(Filename);
 				if (sc.FileAriCheck(wPath)){
 					string  lnkFile = sc.FileNameNoBunri(Filename);
-					int  GGG = 0;
+					int  SiyouFL = 0;
 					for (int i=1; i<=96; i++){
 						// The file name is matched as a substring of every slot path. A path that
 						// merely contains the name, such as a longer file name, also keeps the
 						// copy from being deleted.
 						if (sc.aInstr(gPath[i], lnkFile) > 0){
-							GGG = 1;
+							SiyouFL = 1;
 							break;
 						}
 					}
-					if (GGG == 0){
+					if (SiyouFL == 0){
 						sc.FileDelete(wPath);
 					}
 				}
@@ -3083,7 +3083,7 @@ namespace F017
 		// 編集用のLabelDropイベントの
 		// 	フォルダのみのドロップのチェック
 		// -------------------------------------
-		private bool  sub_FolderNomiCheck(ref string Data1)
+		private bool  sub_FolderNomiCheck(ref string FileName)
 		{
 			return true;
 		}
@@ -3117,7 +3117,7 @@ namespace F017
 			// At most 292 entries are read. The loop stops earlier when the read call returns
 			// false.
 			int  wNum = 292;
-			int  wNum2 = 0;
+			int  wIconNo = 0;
 			sf.aAfiall_Set(gArcInfoFolder, "IconInfo.Afi",  10);
 			 sf.aAfiall_ReadInit();
 			Application.DoEvents(); 
@@ -3129,8 +3129,8 @@ namespace F017
 				if (sc.aLeftM(wName, 4) == "Path"){
 					// Keys are "Path" or "Title" followed by a three-character number, matching
 					// what sub_AfiWrite writes. Numbers outside 1 to 96 are ignored.
-					wNum2 = sc.aCnvToInt32(sc.aRightM(wName, 3));
-					if (wNum2 >= 1  & wNum2 <= 96){
+					wIconNo = sc.aCnvToInt32(sc.aRightM(wName, 3));
+					if (wIconNo >= 1  & wIconNo <= 96){
 						if (wInFile != ""){
 							//lnkﾌｧｲﾙのﾌｧｲﾙを確認して指定
 							wInFile = sub_Jikkoupathlnk(wInFile);
@@ -3138,21 +3138,21 @@ namespace F017
 							// though its title and tooltip are still loaded from the entry that
 							// follows.
 							if (sc.FileAriCheck(wInFile)){
-								gPath[wNum2] = wInFile;
+								gPath[wIconNo] = wInFile;
 								//アイコン登録
-								System.Drawing.Icon  icon = System.Drawing.Icon.ExtractAssociatedIcon(gPath[wNum2]);
-								PicDim1[wNum2 - 1].Image = icon.ToBitmap();
+								System.Drawing.Icon  icon = System.Drawing.Icon.ExtractAssociatedIcon(gPath[wIconNo]);
+								PicDim1[wIconNo - 1].Image = icon.ToBitmap();
 								icon.Dispose();
 							}else{
 							}
 						}
 					}
 				}else if (sc.aLeftM(wName, 5) == "Title"){
-					wNum2 = sc.aCnvToInt32(sc.aRightM(wName, 3));
-					if (wNum2 >= 1  & wNum2 <= 96){
+					wIconNo = sc.aCnvToInt32(sc.aRightM(wName, 3));
+					if (wIconNo >= 1  & wIconNo <= 96){
 						if (wInFile != ""){
-							gTitle[wNum2] = wInFile;
-							toolTip1.SetToolTip(PicDim1[wNum2 - 1], gTitle[wNum2]);
+							gTitle[wIconNo] = wInFile;
+							toolTip1.SetToolTip(PicDim1[wIconNo - 1], gTitle[wIconNo]);
 						}
 					}
 				}

@@ -610,16 +610,16 @@ namespace F017
 		private void buttonCopyLnk_Click(object sender, System.EventArgs e)
 		{
 			this.Cursor = Cursors.WaitCursor;
-			string sExeFname = sc.GetLnkFnameInExeFolder();
+			string sLnkFname = sc.GetLnkFnameInExeFolder();
 			string FromFolder = sc.GetApliExeFolderPath();
 			string ToFolder   = sc.GetDiskTopFolder();
 			// With an empty name nothing is copied, but the wait cursor is still shown for the
 			// full delay.
-			if(sExeFname != "")
+			if(sLnkFname != "")
 			{
 									sc.FileCopy(
-										FromFolder + sExeFname,
-										ToFolder + sExeFname);
+										FromFolder + sLnkFname,
+										ToFolder + sLnkFname);
 
 			}
 			System.Threading.Thread.Sleep(500);
