@@ -2046,7 +2046,7 @@ namespace F017
 				if (this.Height < 50){
 					// gOpacityRitu is a percentage, so 45 gives an opacity of 0.45. It is applied
 					// at load only when the form starts collapsed.
-					this.Opacity = (double)(gOpacityRitu / 100.0f);
+					this.Opacity = gOpacityRitu / 100.0f;
 					this.Refresh();
 				}
 			}
@@ -2396,7 +2396,7 @@ namespace F017
 					if (this.Height > 100){
 						this.Height = 40;
 						if (gOpacityFL == 1){
-							this.Opacity = (double)(gOpacityRitu / 100.0f);
+							this.Opacity = gOpacityRitu / 100.0f;
 						}
 						return;
 					}
@@ -2842,9 +2842,7 @@ namespace F017
 				// is on.
 				if (gPath[(ArrayNo)] == ""){
 				} else{
-					string  PathBak = gPath[(ArrayNo)];
-					PathBak = sub_Jikkoupathlnk(PathBak);
-					sc.aStartExeName(PathBak);
+					sc.aStartExeName(sub_Jikkoupathlnk(gPath[(ArrayNo)]));
 					// The 700 ms wait cursor runs on the UI thread, so the form does not respond
 					// during that time.
 					sub_WaitCursor(700);
@@ -2882,9 +2880,7 @@ namespace F017
 			// This reads the slot number from the last two characters of the control name, so
 			// "pictureBox096" gives 96. It holds only while slots stay at 99 or fewer and names
 			// end in those digits.
-			string  sRightStr = sc.aRightM(ControlName, 2);
-			int  wNum2 = sc.aCnvToInt32(sRightStr);
-			return wNum2 ;
+			return sc.aCnvToInt32(sc.aRightM(ControlName, 2));
 		}
 		// -------------------------------------
 		//格納Labelエリアの右クリック処理
@@ -2928,8 +2924,7 @@ namespace F017
 				// A shortcut missing at its registered path falls back to the copy with the same
 				// file name in the F017_lnk folder. Other paths are returned unchanged.
 				if (!sc.FileAriCheck(Jikkoupath)){
-					string  AA = gArcInfoFolderlnk + sc.FileNameNoBunri(Jikkoupath);
-					Jikkoupath = AA;
+					Jikkoupath = gArcInfoFolderlnk + sc.FileNameNoBunri(Jikkoupath);
 				}
 			}
 			return Jikkoupath;
@@ -3058,8 +3053,7 @@ namespace F017
 				// Folders are refused, and only the first dropped item is used.
 				if (sc.FileFolderAriCheck(DropFileName)){
 					sc.aBeep();
-					string MSGX = "";
-					MSGX = "フォルダは、直接指定できません。" + "\r" + "フォルダを右クリックして、ショートカットを作成してから登録してください";
+					string MSGX = "フォルダは、直接指定できません。" + "\r" + "フォルダを右クリックして、ショートカットを作成してから登録してください";
 					sc.aMessage(MSGX, "");
 				}else{
 					label0.Text = DropFileName;
@@ -3164,8 +3158,6 @@ namespace F017
 		// -------------------------------------
 		private void sub_AfiWrite(int IconNo)
 		{
-			string  wName = "";
-			int  wNum2 = 0;
 			sc.aAfiSet(gArcInfoFolder, "IconInfo.Afi",  10);
 			// The number is written as three characters, so sub_AfiRead can read it back from the
 			// last three characters of the key.

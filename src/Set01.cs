@@ -664,15 +664,7 @@ namespace F017
 			{
 
 				string strWk = textStimerByou.Text;
-							bool blGentei = false;
-
-	                        if (sc.TextGenteiCheck(ref strWk, "0123456789") == true)
-	                        {
-	                            blGentei = true;
-	                        }
-
-
-				if(blGentei == true)
+				if(sc.TextGenteiCheck(ref strWk, "0123456789") == true)
 				{
 					// Writes back only when the check returns true; the text then holds only
 					// characters from the allowed digit set.
@@ -691,8 +683,7 @@ namespace F017
 				string strWk = textStimerByou.Text;
 							// The range 5 to 600 matches the label and the clamp in sub_AfiRead;
 							// the text is replaced only when the check returns true.
-							bool blGentei = sc.TextSujiHaniCheck(ref strWk, 5, 600);
-							if(blGentei == true)
+							if(sc.TextSujiHaniCheck(ref strWk, 5, 600) == true)
 							{
 								textStimerByou.Text = strWk;
 							}
@@ -808,7 +799,6 @@ namespace F017
 		private void sub_AfiWrite()
 		{
 			string buf = "";
-			int ret = 0;
 
 			sc.aAfiSet(gArcInfoFolder, "MainInfo.Afi",15);
 
