@@ -41,7 +41,7 @@ public class MainWindowTests
 		return form;
 	}
 
-	// ---- Job 1: start ----
+	// ---- Start ----
 
 	[Fact]
 	public void Main_opens_the_window_at_the_saved_place_with_the_saved_groups_colour_and_frame()
@@ -101,7 +101,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 2: licence gate ----
+	// ---- Licence gate ----
 
 	[Fact]
 	public void A_typed_key_is_refused_and_the_free_version_runs_with_at_most_two_groups()
@@ -145,7 +145,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 3: register an item ----
+	// ---- Register an item ----
 
 	[Fact]
 	public void A_dropped_file_is_staged_and_a_click_on_an_empty_slot_stores_it()
@@ -193,7 +193,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 4: edit or remove an item ----
+	// ---- Edit or remove an item ----
 
 	[Fact]
 	public void Left_click_moves_an_item_back_to_staging_and_right_click_removes_it()
@@ -231,7 +231,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 5: launch an item ----
+	// ---- Launch an item ----
 
 	[Fact]
 	public void A_click_outside_edit_mode_starts_the_file_and_folds_the_window()
@@ -265,7 +265,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 6: restore icons ----
+	// ---- Restore icons ----
 
 	[Fact]
 	public void Icons_come_back_at_the_next_start_and_a_vanished_file_leaves_its_slot_empty()
@@ -286,7 +286,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 7: fold and unfold ----
+	// ---- Fold and unfold ----
 
 	[Fact]
 	public void The_title_zones_fold_and_unfold_and_MoverLR_swaps_them()
@@ -364,7 +364,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 8: group count ----
+	// ---- Group count ----
 
 	[Fact]
 	public void The_title_adds_and_takes_away_groups_within_one_and_the_licence_cap()
@@ -386,7 +386,7 @@ public class MainWindowTests
 		});
 	}
 
-	// ---- Job 9: window place ----
+	// ---- Window place ----
 
 	[Fact]
 	public void Drag_TopMost_and_TopHold_act_and_are_saved_and_restored()

@@ -34,7 +34,7 @@ public class SettingsTests
 		return sc.aAfiReadM("KeyF", "", 0);
 	}
 
-	// ---- Job 10: settings ----
+	// ---- Settings ----
 
 	[Fact]
 	public void The_dialog_shows_the_saved_values_and_close_discards_changes()
@@ -117,7 +117,7 @@ public class SettingsTests
 		});
 	}
 
-	// ---- Job 11: help ----
+	// ---- Help ----
 
 	[Fact]
 	public void Help_opens_one_window_with_the_help_text_until_it_is_closed()
@@ -141,7 +141,7 @@ public class SettingsTests
 		});
 	}
 
-	// ---- Job 12: launch icon on the desktop ----
+	// ---- Launch icon on the desktop ----
 
 	[Fact]
 	public void The_launch_icon_is_copied_to_the_desktop_and_the_button_is_hidden_without_one()
@@ -165,7 +165,7 @@ public class SettingsTests
 		});
 	}
 
-	// ---- Job 13: web site ----
+	// ---- Web site ----
 
 	[Fact]
 	public void The_link_button_hands_the_web_address_to_the_desktop_opener()
@@ -177,7 +177,7 @@ public class SettingsTests
 		});
 	}
 
-	// ---- Job 14: program path ----
+	// ---- Program path ----
 
 	[Fact]
 	public void The_EXE_label_puts_the_program_path_on_the_clipboard()
@@ -189,7 +189,7 @@ public class SettingsTests
 		});
 	}
 
-	// ---- Job 15: licence information ----
+	// ---- Licence information ----
 
 	[Fact]
 	public void Licence_information_shows_name_version_copyright_and_the_free_version()
@@ -208,7 +208,7 @@ public class SettingsTests
 		});
 	}
 
-	// ---- Job 16: licence reset ----
+	// ---- Licence reset ----
 
 	[Fact]
 	public void Licence_reset_on_yes_ends_the_program_and_the_next_start_shows_X_Pass()
@@ -232,7 +232,7 @@ public class SettingsTests
 		}, false);
 	}
 
-	// ---- Job 17: info folder ----
+	// ---- Info folder ----
 
 	[Fact]
 	public void The_version_label_opens_the_info_folder_on_click_code_4111()
