@@ -2859,9 +2859,6 @@ namespace F017
 		// -------------------------------------
 		private void PicDim1_MouseMove(object sender, System.EventArgs e)
 		{
-			// ｺﾝﾄﾛｰﾙの配列番号取得
-			int  ArrayNo = sub_GetTextIndex(((PictureBox)sender).Name);
-			// Pictureboxを基点に、配列番号で処理する
 			gTimerCnt = 0;
 		}
 		// -------------------------------------
